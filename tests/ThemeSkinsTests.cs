@@ -29,5 +29,15 @@ namespace ThemeSkins.Tests
             Assert.Equal(VersionInfo.AssemblyVersion, assembly.GetCustomAttribute<AssemblyFileVersionAttribute>().Version);
             Assert.Equal(VersionInfo.CopyRightFrom2026, assembly.GetCustomAttribute<AssemblyCopyrightAttribute>().Copyright);
         }
+
+        [Fact]
+        public void EachCopyrightStartsWithTheFirstYearItIsNamedFor()
+        {
+            foreach (var field in typeof(VersionInfo).GetFields())
+            {
+                if (field.Name.StartsWith("CopyRightFrom"))
+                    Assert.StartsWith("Copyright © " + field.Name.Substring("CopyRightFrom".Length), (string)field.GetValue(null));
+            }
+        }
     }
 }
